@@ -1,0 +1,8 @@
+namespace SYTEVIO.ApiModels
+{
+    public class ApiAuthenticate
+    {
+        public string Username { get; set; }
+        public string Password { get; set; }
+    }
+}
